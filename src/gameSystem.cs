@@ -30,26 +30,26 @@ public partial class gameSystem{
       for (i = 0; i < num5; i++)
       {
         int rgb = 16777215;
-        int item = 100;
+        int alpha = 100;
         if (i == app.selGrp)
         {
           rgb = 16776960;
-          item = this.icade_col_par_get ();
+          alpha = this.icade_col_par_get ();
         }
         if (i == 2 && flag)
         {
           rgb = 9737364;
-          item /= 2;
+          alpha /= 2;
         }
         if (gameSystem.japan)
         {
           int num4 = this.layoutItemKakinTopMenuIdxTbl[idx][i];
-          this.drawLayoutItem (app, this.layoutItemKakinTopMenu[num4], flag2, num3, num2, item, rgb, 0, 0);
+          this.drawLayoutItem (app, this.layoutItemKakinTopMenu[num4], flag2, num3, num2, alpha, rgb, 0, 0);
         }
         else
         {
           int num4 = this.layoutItemKakinTopMenuIdxTbl[idx][i];
-          this.drawLayoutItem (app, this.e_layoutItemKakinTopMenu[num4], flag2, num3, num2, item, rgb, 0, 0);
+          this.drawLayoutItem (app, this.e_layoutItemKakinTopMenu[num4], flag2, num3, num2, alpha, rgb, 0, 0);
         }
       }
     }
